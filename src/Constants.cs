@@ -1,0 +1,3 @@
+public class Constants {
+	public enum ZCEvent { OnChooseLevel }
+}

@@ -1,0 +1,3 @@
+public static class Invoker {
+	public static void invokeLaterFrame (Action action) { }
+}
